@@ -234,7 +234,7 @@ namespace truckingDataHandles
             {
                 if ((sqlConn.State & System.Data.ConnectionState.Open) != System.Data.ConnectionState.Open)
                 {
-                    sqlConn.ConnectionString = truckingDataHandler.strConnString;
+                    sqlConn.ConnectionString = truckingDataHandler.strCon;
                     sqlConn.Open();
                 }
 
@@ -277,7 +277,7 @@ namespace truckingDataHandles
             {
                 if ((sqlConn.State & System.Data.ConnectionState.Open) != System.Data.ConnectionState.Open)
                 {
-                    sqlConn.ConnectionString = truckingDataHandler.strConnString;
+                    sqlConn.ConnectionString = truckingDataHandler.strCon;
                     sqlConn.Open();
                 }
 

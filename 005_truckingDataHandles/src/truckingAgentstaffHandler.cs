@@ -191,7 +191,7 @@ namespace truckingDataHandles
             {
                 if ((cnnDB.State & ConnectionState.Open) != ConnectionState.Open)
                 {
-                    cnnDB.ConnectionString = "Data Source=\"203.0.113.10,7002\"; Initial Catalog=trucking2DB;Persist Security Info=True;User ID=DB_USER_PLACEHOLDER;Password=DB_PASSWORD_PLACEHOLDER";
+                    cnnDB.ConnectionString = truckingDataHandler.strCon;
                     cnnDB.Open();
                 }
 
@@ -230,7 +230,7 @@ namespace truckingDataHandles
             {
                 if ((cnnDB.State & ConnectionState.Open) != ConnectionState.Open)
                 {
-                    cnnDB.ConnectionString = "Data Source=\"203.0.113.10,7002\"; Initial Catalog=trucking2DB;Persist Security Info=True;User ID=DB_USER_PLACEHOLDER;Password=DB_PASSWORD_PLACEHOLDER";
+                    cnnDB.ConnectionString = truckingDataHandler.strCon;
                     cnnDB.Open();
                 }
 

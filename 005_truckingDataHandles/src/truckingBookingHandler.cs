@@ -342,7 +342,7 @@ namespace truckingDataHandles
             {
                 if ((objcon.State & ConnectionState.Open) != ConnectionState.Open)
                 {
-                    objcon.ConnectionString = "Data Source=\"203.0.113.10,7002\"; Initial Catalog=trucking2DB;Persist Security Info=True;User ID=<db-user>;Password=<db-password>";
+                    objcon.ConnectionString = truckingDataHandler.strCon;
                     objcon.Open();
                 }
 
@@ -383,7 +383,7 @@ namespace truckingDataHandles
             {
                 if ((objcon.State & ConnectionState.Open) != ConnectionState.Open)
                 {
-                    objcon.ConnectionString = "Data Source=\"203.0.113.10,7002\"; Initial Catalog=trucking2DB;Persist Security Info=True;User ID=<db-user>;Password=<db-password>";
+                    objcon.ConnectionString = truckingDataHandler.strCon;
                     objcon.Open();
                 }
 

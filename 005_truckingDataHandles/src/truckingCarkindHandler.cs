@@ -37,7 +37,7 @@ namespace truckingDataHandles
             {
                 if (dConnection.State != ConnectionState.Open)
                 {
-                    dConnection.ConnectionString = "Data Source=\"203.0.113.10,7002\"; Initial Catalog=trucking2DB;Persist Security Info=True;User ID=db_user;Password=<password>";
+                    dConnection.ConnectionString = truckingDataHandler.strCon;
                     dConnection.Open();
                 }
 
@@ -77,7 +77,7 @@ namespace truckingDataHandles
             {
                 if (dConnection.State != ConnectionState.Open)
                 {
-                    dConnection.ConnectionString = "Data Source=\"203.0.113.10,7002\"; Initial Catalog=trucking2DB;Persist Security Info=True;User ID=db_user;Password=<password>";
+                    dConnection.ConnectionString = truckingDataHandler.strCon;
                     dConnection.Open();
                 }
 

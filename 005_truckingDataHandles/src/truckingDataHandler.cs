@@ -6,8 +6,8 @@ namespace truckingDataHandles
 {
     public class truckingDataHandler
     {
-        public const string strCon = "Data Source=\"203.0.113.10,7002\"; Initial Catalog=trucking2DB;Persist Security Info=True;User ID=app_user;Password=<password>";
-        public const string strFTP = "ftp://203.0.113.10/Trucking2/";
+        public static readonly string strCon = System.Configuration.ConfigurationManager.ConnectionStrings["trucking2DB"].ConnectionString;
+        public static readonly string strFTP = System.Configuration.ConfigurationManager.AppSettings["FTP"];
 
         public string ServerText()
         {

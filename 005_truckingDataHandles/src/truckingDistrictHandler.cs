@@ -132,7 +132,7 @@ dReader["trucking_district_group2"].ToString()
             SqlDataReader dReader = null;
             try {
                 if ((DBConnection.State & System.Data.ConnectionState.Open) != System.Data.ConnectionState.Open) {
-                    DBConnection.ConnectionString = "Data Source=\"203.0.113.10,7002\"; Initial Catalog=trucking2DB;Persist Security Info=True;User ID=<db-user>;Password=<db-password>";
+                    DBConnection.ConnectionString = truckingDataHandler.strCon;
                     DBConnection.Open();
                 }
 
@@ -168,7 +168,7 @@ dReader["trucking_district_group2"].ToString()
             SqlDataReader dReader = null;
             try {
                 if ((DBConnection.State & System.Data.ConnectionState.Open) != System.Data.ConnectionState.Open) {
-                    DBConnection.ConnectionString = "Data Source=\"203.0.113.10,7002\"; Initial Catalog=trucking2DB;Persist Security Info=True;User ID=<db-user>;Password=<db-password>";
+                    DBConnection.ConnectionString = truckingDataHandler.strCon;
                     DBConnection.Open();
                 }
 

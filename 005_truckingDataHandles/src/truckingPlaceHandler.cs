@@ -144,7 +144,7 @@ dReader["trucking_placestaff_hp3"].ToString()
             SqlDataReader dReader = null;
             try {
                 if ((DBConnection.State & System.Data.ConnectionState.Open) != System.Data.ConnectionState.Open) {
-                    DBConnection.ConnectionString = "Data Source=\"203.0.113.10,7002\"; Initial Catalog=trucking2DB;Persist Security Info=True;User ID=<db-user>;Password=<db-password>";
+                    DBConnection.ConnectionString = truckingDataHandler.strCon;
                     DBConnection.Open();
                 }
 
@@ -180,7 +180,7 @@ dReader["trucking_placestaff_hp3"].ToString()
             SqlDataReader dReader = null;
             try {
                 if ((DBConnection.State & System.Data.ConnectionState.Open) != System.Data.ConnectionState.Open) {
-                    DBConnection.ConnectionString = "Data Source=\"203.0.113.10,7002\"; Initial Catalog=trucking2DB;Persist Security Info=True;User ID=<db-user>;Password=<db-password>";
+                    DBConnection.ConnectionString = truckingDataHandler.strCon;
                     DBConnection.Open();
                 }
 

@@ -37,7 +37,7 @@ namespace truckingDataHandles
 
                 if ((sqlConnect.State & ConnectionState.Open) != ConnectionState.Open)
                 {
-                    sqlConnect.ConnectionString = "Data Source=\"203.0.113.10,7002\"; Initial Catalog=trucking2DB;Persist Security Info=True;User ID=appuser;Password=<PASSWORD>";
+                    sqlConnect.ConnectionString = truckingDataHandler.strCon;
                     
                     sqlConnect.Open();
                 }
@@ -81,7 +81,7 @@ namespace truckingDataHandles
 
                 if ((sqlConnect.State & ConnectionState.Open) != ConnectionState.Open)
                 {
-                    sqlConnect.ConnectionString = "Data Source=\"203.0.113.10,7002\"; Initial Catalog=trucking2DB;Persist Security Info=True;User ID=appuser;Password=<PASSWORD>";
+                    sqlConnect.ConnectionString = truckingDataHandler.strCon;
                     
                     sqlConnect.Open();
                 }

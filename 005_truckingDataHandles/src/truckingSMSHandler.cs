@@ -6,11 +6,7 @@ namespace truckingDataHandles
 {
     public class truckingSMSHandler
     {
-        private string strDB = "Data Source = \"203.0.113.3,7002\"; " +
-                                    "Initial Catalog=PPurioDB; " +
-                                    "Persist Security Info=True; " +
-                                    "User ID=<sms_db_user>; " +
-                                    "Password=<sms_db_password>";
+        private string strDB = System.Configuration.ConfigurationManager.ConnectionStrings["PPurioDB"].ConnectionString;
 
         public int InSMSInsert(string ToNo, string strIndex, string MemoText)
         {

@@ -209,7 +209,7 @@ namespace truckingDataHandles
             {
                 if ((Basic_sqlConnection.State & System.Data.ConnectionState.Open) != System.Data.ConnectionState.Open)
                 {
-                    Basic_sqlConnection.ConnectionString = "Data Source=\"203.0.113.2,7002\"; Initial Catalog=trucking2DB;Persist Security Info=True;User ID=<db_user>;Password=<db_password>";
+                    Basic_sqlConnection.ConnectionString = truckingDataHandler.strCon;
 
                     Basic_sqlConnection.Open();
                 }
@@ -258,7 +258,7 @@ namespace truckingDataHandles
             {
                 if ((Basic_sqlConnection.State & System.Data.ConnectionState.Open) != System.Data.ConnectionState.Open)
                 {
-                    Basic_sqlConnection.ConnectionString = "Data Source=\"203.0.113.2,7002\"; Initial Catalog=trucking2DB;Persist Security Info=True;User ID=<db_user>;Password=<db_password>";
+                    Basic_sqlConnection.ConnectionString = truckingDataHandler.strCon;
 
                     Basic_sqlConnection.Open();
                 }

@@ -46,6 +46,15 @@ static class SqlTranslator
                 else sql.Append(word);
                 continue;
             }
+            if (char.IsDigit(c))
+            {
+                // T-SQL ends a number where a letter begins ("= 1WHERE" reads as "= 1 WHERE"); SQLite does not.
+                int start = i;
+                while (i < batch.Length && (char.IsDigit(batch[i]) || batch[i] == '.')) i++;
+                sql.Append(batch, start, i - start);
+                if (i < batch.Length && char.IsLetter(batch[i])) sql.Append(' ');
+                continue;
+            }
             sql.Append(c);
             i++;
         }
