@@ -17,9 +17,9 @@ namespace AutoManagerment
         private HttpAsyncDownloadControls.HttpAsyncDownloadControl ctlDownLoad = null;
         private System.Windows.Forms.Button btnCancel;
         
-        private string strExeName = "\\LorvaRix.exe";
+        private string strExeName = Path.DirectorySeparatorChar + "LorvaRix.exe";
         private string strAutoUpdaterExeName = "AutoManagerment.EXE";
-        private string strDownloadUrl="http://update.example/autoupdate/Trucking2Update/Client/";
+        private string strDownloadUrl = Properties.Settings.Default.UpdateUrl;
         private string strDownloadDir = "\\DownLoad";
         private string strListFile = "list.cfg";
         private bool isLoad = true;

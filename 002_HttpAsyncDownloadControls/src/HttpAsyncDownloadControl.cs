@@ -41,8 +41,7 @@ namespace HttpAsyncDownloadControls
 		}
 
 		/// <summary>
-		/// The download folder is fixed from the current directory at the time the control is
-		/// constructed.
+		/// The download folder is the DownLoad folder beside the program, the one the host reads.
 		/// </summary>
 		private void FormInitialize()
 		{
@@ -51,7 +50,7 @@ namespace HttpAsyncDownloadControls
 				//
 				// Downlad path
 				//
-				this.path = System.Environment.CurrentDirectory + @"\download";
+				this.path = System.Windows.Forms.Application.StartupPath + @"\DownLoad";
 			}
 			catch(System.Exception exp)
 			{
