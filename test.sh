@@ -23,7 +23,7 @@ mkdir -p "$WORK/ftp"
 PIDS+=($!)
 sleep 2
 RUNNER=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
-ASSEMBLIES=$(ls tests/*/bin/Debug/net48/*.Tests.dll)
+ASSEMBLIES=$(grep -o 'tests\\[A-Za-z.]*\\' Trucking2.sln | tr -d '\\' | sed 's|^tests\(.*\)|tests/\1/bin/Debug/net48/\1.dll|')
 set +e
 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$RUNNER" $ASSEMBLIES -noshadow -parallel none -xml "$WORK/results.xml"
 rc=$?
