@@ -1,15 +1,15 @@
 -- Sample rows for starting LorvaRix by hand against the SQL Server stand-in (trucking2DB).
 -- Not used by the tests. The agent has NO serial, so the licence check refuses every serial:
 -- logging in shows the serial dialog and goes no further.
--- Staff logins (ID / password): sample01 / pass01, sample02 / pass02, driver01 / pass03.
+-- Staff logins (ID / password): SAMPLE01 / PASS01, SAMPLE02 / PASS02, DRIVER01 / PASS03.
 
 INSERT INTO trucking_agent_tbl (trucking_agent_pkey, trucking_agent_type, trucking_agent_code, trucking_agent_name, trucking_agent_licenseno, trucking_agent_serial, trucking_agent_tel, trucking_agent_fax)
 VALUES (1, 'A', 'SMP', '샘플대리점', '000-00-00000', '', '02-0000-0000', '02-0000-0001');
 
 INSERT INTO trucking_agentstaff_tbl (trucking_agentstaff_pkey, trucking_agentstaff_fkey_agent, trucking_agentstaff_default, trucking_agentstaff_name, trucking_agentstaff_id, trucking_agentstaff_pw, trucking_agentstaff_driver, trucking_agentstaff_hp, trucking_agentstaff_searchout, trucking_agentstaff_searchin, trucking_agentstaff_searchetc, trucking_agentstaff_searchall)
-VALUES (1, 1, 1, '김샘플', 'sample01', 'pass01', 0, '010-0000-0001', 1, 1, 1, 1),
-       (2, 1, 0, '이샘플', 'sample02', 'pass02', 0, '010-0000-0002', 1, 0, 0, 0),
-       (3, 1, 0, '박기사', 'driver01', 'pass03', 1, '010-0000-0003', 0, 0, 0, 0);
+VALUES (1, 1, 1, '김샘플', 'SAMPLE01', 'PASS01', 0, '010-0000-0001', 1, 1, 1, 1),
+       (2, 1, 0, '이샘플', 'SAMPLE02', 'PASS02', 0, '010-0000-0002', 1, 0, 0, 0),
+       (3, 1, 0, '박기사', 'DRIVER01', 'PASS03', 1, '010-0000-0003', 0, 0, 0, 0);
 
 INSERT INTO trucking_district_tbl (trucking_district_pkey, trucking_district_group1, trucking_district_group2)
 VALUES (1, '인천', '중구'), (2, '경기', '김포시'), (3, '서울', '강서구');

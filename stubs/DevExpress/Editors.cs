@@ -597,8 +597,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A checked list over CheckedListBoxItems; CheckedItems holds the checked items' values.</summary>
-    public class CheckedListBoxControl : CheckedListBox
+    public class CheckedListBoxControl : CheckedListBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly OwnedCollection<CheckedListBoxItem> items = new OwnedCollection<CheckedListBoxItem>();
         private bool showing;
 
