@@ -207,6 +207,7 @@ namespace LorvaRix
                     // leaves the car fields empty.
                     BookingData.trucking_booking_fkey_car = 0;
                     BookingData.trucking_booking_status = "접수";
+                    BookingData.trucking_booking_carcode2 = txtCode2.Text;
 
                     int nResult = BookingHandle.trucking_booking_tbl_Update(BookingData);
                 }
