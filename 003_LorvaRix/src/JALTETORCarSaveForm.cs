@@ -77,6 +77,7 @@ namespace LorvaRix
             {
                 // Handlers are attached in code here, not in the designer, so removing this method
                 // leaves the buttons doing nothing.
+                btnCode.Click += new EventHandler(btnCode_Click);
                 btnSave.Click += new EventHandler(btnSave_Click);
                 btnDelete.Click += new EventHandler(btnDelete_Click);
                 btnClose.Click += new EventHandler(btnClose_Click);

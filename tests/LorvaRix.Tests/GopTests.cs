@@ -206,6 +206,11 @@ public class GopTests
         {
             f.Show();
             Assert.Contains(kind, TestData.Get<ComboBoxEdit>(f, "cmbCarkind").Properties.Items.Cast<object>());
+            TextEdit code = TestData.Get<TextEdit>(f, "txtCode");
+            string k = code.Text;
+            TestData.Click(f, "btnCode");
+            Assert.Equal(TestData.Get<TextEdit>(f, "txtNo1").Text, code.Text);
+            code.Text = k;
             TestData.Click(f, "btnSave");
             TestData.Get<TextEdit>(f, "txtNo2").Text = taken;
             TestData.Click(f, "btnSave");
