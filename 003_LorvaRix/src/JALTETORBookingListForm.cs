@@ -262,6 +262,7 @@ namespace LorvaRix
         {
             try
             {
+                new truckingCommons.TPTruckingResultExcelForm().ShowDialog();
             }
             catch (Exception ex)
             {

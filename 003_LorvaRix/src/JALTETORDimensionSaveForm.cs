@@ -264,6 +264,9 @@ namespace LorvaRix
                             DSDimension.DimensionTable.AddDimensionTableRow(tempLength, tempWide, tempHeight, tempPcs, tempVolume);
                         }
                     }
+                    // The totals follow every row read back, not only the first one the grid focused.
+                    for (int i = 0; i < DSDimension.DimensionTable.Count; i++)
+                        this.CalculateVolume(i);
                 }
 
 
@@ -325,6 +328,11 @@ namespace LorvaRix
 
                     this.bandedDimension.FocusedRowChanged +=
                         new FocusedRowChangedEventHandler(bandedDimension_FocusedRowChanged);
+
+                    // The totals are rebuilt from the rows left, and go back to zero when none is.
+                    numTotalpcs.EditValue = numTotalvolume.EditValue = numTotalcbm.EditValue = 0m;
+                    for (int i = 0; i < DSDimension.DimensionTable.Count; i++)
+                        this.CalculateVolume(i);
                 }
             }
             catch (Exception err)
