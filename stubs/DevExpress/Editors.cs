@@ -331,7 +331,8 @@ namespace DevExpress.XtraEditors
             Text = (editing ? Properties.EditFormat : Properties.DisplayFormat).GetDisplayText(value);
             Showing = false;
         }
-        protected override void ApplyProperties() { base.ApplyProperties(); ShowValue(); }
+        // A format changed while the user types applies once the editor shows its value again.
+        protected override void ApplyProperties() { base.ApplyProperties(); if (!Focused) ShowValue(); }
         protected override void ReadText()
         {
             decimal parsed;
