@@ -687,7 +687,14 @@ namespace DevExpress.XtraGrid.Views.Grid
                 int rowHandle = shown.IndexOf(e.NewIndex);
                 if (rowHandle >= 0) ShowRow(rowHandle);
             }
-            else if (e.ListChangedType != ListChangedType.PropertyDescriptorChanged) Rebuild();
+            else if (e.ListChangedType != ListChangedType.PropertyDescriptorChanged)
+            {
+                // An edit under way belongs to a row that may no longer stand where it stood: drop it.
+                filling = true;
+                try { if (Grid != null && Grid.IsCurrentCellInEditMode) Grid.EndEdit(); }
+                finally { filling = false; }
+                Rebuild();
+            }
         }
 
         /// <summary>Band captions over the column captions, in the upper half of the header.</summary>
