@@ -21,7 +21,10 @@ fi
 mkdir -p "$WORK/ftp"
 /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -u '<ftp-user>' -P '<ftp-password>' -w -d "$WORK/ftp" > "$WORK/ftp.log" 2>&1 &
 PIDS+=($!)
-sleep 2
+# Wait until both servers listen.
+for port in 14330 2121; do
+  for _ in $(seq 1 60); do (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null && break; sleep 0.5; done
+done
 RUNNER=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 ASSEMBLIES=$(grep -o 'tests\\[A-Za-z.]*\\' Trucking2.sln | tr -d '\\' | sed 's|^tests\(.*\)|tests/\1/bin/Debug/net48/\1.dll|')
 set +e
