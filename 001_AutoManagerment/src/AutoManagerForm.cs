@@ -23,6 +23,7 @@ namespace AutoManagerment
         private string strDownloadDir = "\\DownLoad";
         private string strListFile = "list.cfg";
         private bool isLoad = true;
+        private bool isRun = false;
 
         #endregion
 
@@ -105,6 +106,11 @@ namespace AutoManagerment
             bool blUpdate = false;
             bool blFuncCall = false;
 
+            // Activated raised by the message pump while an update runs, or once the client has
+            // been started, must not check, download or start the client again.
+            if (this.isRun == true) return;
+            this.isRun = true;
+
             try
             {
                 if (this.isLoad == true)
@@ -140,6 +146,10 @@ namespace AutoManagerment
             if (blUpdate == true)
             {
                 this.Close();
+            }
+            else
+            {
+                this.isRun = false;
             }
         }
 
@@ -275,6 +285,9 @@ namespace AutoManagerment
                         System.Windows.Forms.Application.DoEvents();
                     }
 
+                    // A failed download ends the update with its error; nothing is copied.
+                    if (ctlDownLoad.downloadException != null) throw ctlDownLoad.downloadException;
+
                     ctlDownLoad.SetStatus("다운로드 완료");
 
 
@@ -286,7 +299,7 @@ namespace AutoManagerment
                         System.Windows.Forms.Application.DoEvents();
                         if (!fileinfos[i].Name.Equals(strListFile))
                         {
-                            if (!fileinfos[i].Name.ToUpper().Equals(strAutoUpdaterExeName))
+                            if (!fileinfos[i].Name.ToUpper().Equals(strAutoUpdaterExeName.ToUpper()))
                             {
                                 string copytopath = "";
 
@@ -296,6 +309,7 @@ namespace AutoManagerment
                                     if (info.filename.ToUpper().Trim().Equals(fileinfos[i].Name.ToUpper().Trim()) == true)
                                     {
                                         copytopath = info.filepath + info.filename;
+                                        Directory.CreateDirectory(info.filepath);
                                         break;
                                     }
                                 }

@@ -19,10 +19,14 @@ namespace HttpAsyncDownloadControls
 		private bool enableExit = false;
 		/// <summary>
 		/// Host programs check this flag. It is false from the start of DownloadFiles and becomes
-		/// true only when the download loop ends, whether all files were written or the user
-		/// cancelled.
+		/// true when the download loop ends, whether all files were written, the user cancelled or
+		/// a request or transfer failed.
 		/// </summary>
 		public bool isDownloadComplete = false;
+		/// <summary>
+		/// The error that ended the last download, or null when it ended without one.
+		/// </summary>
+		public System.Exception downloadException = null;
 		private string[] downloadList = null;
 
 		public HttpAsyncDownloadControl()
@@ -98,6 +102,7 @@ namespace HttpAsyncDownloadControls
             try
             {
                 this.isDownloadComplete = false;
+                this.downloadException = null;
                 this.downloadList = list;
                 fileSizeList = fs;
                 
@@ -146,6 +151,10 @@ namespace HttpAsyncDownloadControls
 		/// </summary>
 		private void BeginCalculateFileSize()
 		{
+			WebResponse res = null;
+			System.IO.Stream stream = null;
+			System.IO.FileStream fs = null;
+
 			try
 			{
 				//
@@ -156,7 +165,7 @@ namespace HttpAsyncDownloadControls
 				for(int i=0; i<this.downloadList.Length; i++)
 				{
 					WebRequest req = WebRequest.Create((string)this.downloadList[i]);
-					WebResponse res = req.GetResponse();
+					res = req.GetResponse();
 					
 					this.fileSizeList[i] = res.ContentLength;
 					res.Close();
@@ -178,10 +187,10 @@ namespace HttpAsyncDownloadControls
 				for(int i=0; i<this.downloadList.Length; i++)
 				{
 					WebRequest req = WebRequest.Create((string)this.downloadList[i]);
-					WebResponse res = req.GetResponse();
+					res = req.GetResponse();
 				
-					System.IO.Stream stream = res.GetResponseStream();
-					System.IO.FileStream fs = new System.IO.FileStream(this.GetTargetPath(i), System.IO.FileMode.Create);
+					stream = res.GetResponseStream();
+					fs = new System.IO.FileStream(this.GetTargetPath(i), System.IO.FileMode.Create);
 
 					// Buffer read & write
 					long currSizeForThisFile = 0;
@@ -223,7 +232,17 @@ namespace HttpAsyncDownloadControls
 			}
 			catch(System.Exception exp)
 			{
-				throw exp;
+				// This runs on a thread-pool thread, where a thrown exception is lost: the download
+				// ends here as after a cancel, and the host reads the error from downloadException.
+				if(fs != null) fs.Close();
+				if(stream != null) stream.Close();
+				if(res != null) res.Close();
+
+				this.downloadException = exp;
+				this.CloseStatusForm();
+				this.UpdateUI(true);
+
+				this.isDownloadComplete = true;
 			}
 		}
 

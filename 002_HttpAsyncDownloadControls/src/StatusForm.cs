@@ -79,15 +79,16 @@ namespace HttpAsyncDownloadControls
 		}
 
 		/// <summary>
-		/// Every close request is cancelled, so the user cannot dismiss this window while files are
-		/// downloading; the Cancel button is the only way to stop.
+		/// A close request of the user or the program is cancelled, so the user cannot dismiss this
+		/// window while files are downloading; the Cancel button is the only way to stop. An
+		/// application exit or a Windows shutdown still closes it.
 		/// </summary>
 		private void StatusForm_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			try
 			{
 				// disable close event
-				e.Cancel = true;
+				if (e.CloseReason == CloseReason.UserClosing) e.Cancel = true;
 			}
 			catch(System.Exception exp)
 			{
@@ -116,13 +117,13 @@ namespace HttpAsyncDownloadControls
 
 		/// <summary>
 		/// Multiplying by 100L before dividing keeps integer division from truncating to 0.
-		/// Example: 512 of 2048 bytes gives 100 * 512 / 2048 = 25%. A zero totalSize or
-		/// currFileSize raises DivideByZeroException before any label or bar changes.
+		/// Example: 512 of 2048 bytes gives 100 * 512 / 2048 = 25%. A size of zero (an empty file
+		/// or batch) or an unknown one gives 0%.
 		/// </summary>
 		public void SetStatus(int currCount, int totalCount, long currSize, long currSizeForThisFile, long totalSize, long currFileSize, string currFileName)
 		{
-			int totalPercentage = (int)(100L * currSize / totalSize);
-			int filePercentage = (int)(100L * currSizeForThisFile / currFileSize);
+			int totalPercentage = (totalSize > 0) ? (int)(100L * currSize / totalSize) : 0;
+			int filePercentage = (currFileSize > 0) ? (int)(100L * currSizeForThisFile / currFileSize) : 0;
 			
 			try
 			{
