@@ -67,6 +67,35 @@ public class FileControlTests
             }
             Assert.Equal(new[] { "b0", "b1" }, List(Ftp + "8/").ToArray());
             Assert.Equal("폴더를 생성할 수 없습니다.", ctl.UploadFiles(new[] { "c", local, Ftp + "missing/", "1" }, 9));
+
+            // A file another program has open for reading is uploaded all the same.
+            using (new FileStream(local, FileMode.Open, FileAccess.Read, FileShare.Read))
+            using (MessageBoxCatcher mb = new MessageBoxCatcher())
+            {
+                Assert.Null(ctl.UploadFiles(new[] { "open", local, Ftp, "1" }, 8));
+                WaitDone(ctl);
+                Assert.Empty(mb.Messages);
+            }
+            Assert.Contains("open", List(Ftp + "8/"));
+        }
+        File.Delete(local);
+    }
+
+    [Fact]
+    public void Download_of_a_missing_file_says_so_and_ends()
+    {
+        string local = Path.GetTempFileName();
+        using (Form host = new Form())
+        using (MessageBoxCatcher mb = new MessageBoxCatcher())
+        {
+            FileControl ctl = new FileControl();
+            host.Controls.Add(ctl);
+            host.Show();
+            ctl.DownloadFiles(new[] { "none.bin", local, Ftp + "none/none.bin", "1" });
+            WaitDone(ctl);
+            DateTime end = DateTime.Now.AddSeconds(5);
+            while (mb.Messages.Count == 0 && DateTime.Now < end) Application.DoEvents();
+            Assert.Contains("550", Assert.Single(mb.Messages));
         }
         File.Delete(local);
     }

@@ -16,6 +16,26 @@ public class ResultExcelFormTests
             "운송의뢰자 정보:4", "계약정보:12", "위탁계약정보:15");
     }
 
+    [Fact]
+    public void Result_dialogs_close_with_their_close_button()
+    {
+        foreach (Form form in new Form[] { new TPTruckingResultExcelForm(), new TPTrustResultExcelForm() })
+            using (form)
+            using (Timer click = new Timer())
+            {
+                int ticks = 0;
+                click.Interval = 100;
+                click.Tick += delegate
+                {
+                    // 닫기 is clicked once; a dialog still open after 5 s is ended with Abort.
+                    if (++ticks == 2) ((Button)form.GetType().GetField("btnClose", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
+                    if (ticks == 50) form.DialogResult = DialogResult.Abort;
+                };
+                click.Start();
+                Assert.Equal(DialogResult.Cancel, form.ShowDialog());
+            }
+    }
+
     private static void Check(Form form, string viewName, string title, params string[] bands)
     {
         using (form)

@@ -19,8 +19,9 @@ namespace VeldaDex
             get {return this.strFTPUrl;}
         }
         /// <summary>
-        /// Reset to false at the start of every operation and set true only after a transfer loop
-        /// ends and closing the status window is requested. DeleteFiles never sets it.
+        /// Reset to false at the start of every operation and set true only after a transfer ends,
+        /// or fails with its message, and closing the status window is requested. DeleteFiles never
+        /// sets it.
         /// </summary>
         public bool isDownloadComplete = false;
         private string strName   = null;
@@ -64,6 +65,8 @@ namespace VeldaDex
 
                     line = reader.ReadLine();
                 }
+                reader.Close();
+                response.Close();
                 if (!dest)
                    DocFolderCreate(FolderNumber);
             }
@@ -200,15 +203,18 @@ namespace VeldaDex
 
         private void BeginUploadFile()
         {
+            System.IO.Stream stream = null;
+            System.IO.FileStream filein = null;
             try
             {
                 System.Net.FtpWebRequest request = (System.Net.FtpWebRequest)System.Net.WebRequest.Create(strFTPUrl + strName);
                 request.Credentials = new System.Net.NetworkCredential("<ftp-user>", "<ftp-password>");
                 request.Method = System.Net.WebRequestMethods.Ftp.UploadFile;
 
-                System.IO.Stream stream = request.GetRequestStream();
+                stream = request.GetRequestStream();
 
-                System.IO.FileStream filein = new System.IO.FileStream(strLocalPath, System.IO.FileMode.Open);
+                // Only read: a read-only file, or one another program has open, can be uploaded.
+                filein = new System.IO.FileStream(strLocalPath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                 long FileLength = 0;
                 statusForm.SetStringFile(strName);
                 statusForm.SetLabelTotal(FileSize);
@@ -244,46 +250,69 @@ namespace VeldaDex
             }
             catch (Exception exp)
             {
+                if (filein != null) filein.Close();
+                if (stream != null) stream.Close();
+                CloseStatusForm();
+                this.isDownloadComplete = true;
                 MessageBox.Show(exp.Message);
             }
         }
+        /// <summary>
+        /// Runs on a thread-pool thread, where an exception would be lost: a failure closes what
+        /// it opened and the status window, and is shown in a message box.
+        /// </summary>
         private void BeginDownloadFile()
         {
-            System.Net.FtpWebRequest request = (System.Net.FtpWebRequest)System.Net.WebRequest.Create(strFTPUrl);
-            request.Credentials = new System.Net.NetworkCredential("<ftp-user>", "<ftp-password>");
-            request.Method = System.Net.WebRequestMethods.Ftp.DownloadFile;
-
-            System.Net.FtpWebResponse response = (System.Net.FtpWebResponse)request.GetResponse();
-            System.IO.Stream stream = response.GetResponseStream();
-            // FileMode.Create overwrites an existing local file of that name.
-            System.IO.FileStream fileout = new System.IO.FileStream(strLocalPath, System.IO.FileMode.Create);
-            long FileLength = 0;
-            statusForm.SetStringFile(strName);
-            statusForm.SetLabelTotal(FileSize);
-            while (true)
+            System.Net.FtpWebResponse response = null;
+            System.IO.Stream stream = null;
+            System.IO.FileStream fileout = null;
+            try
             {
-                Byte[] wb = new Byte[1024];
-                int IReadSize = stream.Read(wb, 0, 1024);
-                if (IReadSize > 0)
+                System.Net.FtpWebRequest request = (System.Net.FtpWebRequest)System.Net.WebRequest.Create(strFTPUrl);
+                request.Credentials = new System.Net.NetworkCredential("<ftp-user>", "<ftp-password>");
+                request.Method = System.Net.WebRequestMethods.Ftp.DownloadFile;
+
+                response = (System.Net.FtpWebResponse)request.GetResponse();
+                stream = response.GetResponseStream();
+                // FileMode.Create overwrites an existing local file of that name.
+                fileout = new System.IO.FileStream(strLocalPath, System.IO.FileMode.Create);
+                long FileLength = 0;
+                statusForm.SetStringFile(strName);
+                statusForm.SetLabelTotal(FileSize);
+                while (true)
                 {
-                    fileout.Write(wb, 0, IReadSize);
-                    FileLength += IReadSize;
-                    // Same percentage as the upload, and it likewise needs a nonzero FileSize.
-                    int Status = (int) ((100 * FileLength) / FileSize);
-                    statusForm.SetLabelCurr(FileLength);
-                    statusForm.SetProgressBar(Status);
-                }
-                else
-                {
-                    fileout.Close();
-                    stream.Close();
-                    response.Close();
-                    System.Threading.Thread.Sleep(200);
-                    break;
-                }
-            }            
-            CloseStatusForm();
-            this.isDownloadComplete = true;
+                    Byte[] wb = new Byte[1024];
+                    int IReadSize = stream.Read(wb, 0, 1024);
+                    if (IReadSize > 0)
+                    {
+                        fileout.Write(wb, 0, IReadSize);
+                        FileLength += IReadSize;
+                        // Same percentage as the upload, and it likewise needs a nonzero FileSize.
+                        int Status = (int) ((100 * FileLength) / FileSize);
+                        statusForm.SetLabelCurr(FileLength);
+                        statusForm.SetProgressBar(Status);
+                    }
+                    else
+                    {
+                        fileout.Close();
+                        stream.Close();
+                        response.Close();
+                        System.Threading.Thread.Sleep(200);
+                        break;
+                    }
+                }            
+                CloseStatusForm();
+                this.isDownloadComplete = true;
+            }
+            catch (Exception exp)
+            {
+                if (fileout != null) fileout.Close();
+                if (stream != null) stream.Close();
+                if (response != null) response.Close();
+                CloseStatusForm();
+                this.isDownloadComplete = true;
+                MessageBox.Show(exp.Message);
+            }
         }
         private void BeginDeleteFile()
         {

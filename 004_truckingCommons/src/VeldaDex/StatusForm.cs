@@ -62,14 +62,15 @@ namespace VeldaDex
             }
         }
         /// <summary>
-        /// Closing is always cancelled, including the Close call made by FileControl, so the user
-        /// can't dismiss the window during a transfer. It goes away only when Dispose is called.
+        /// Closing by the user or the program is cancelled, including the Close call made by
+        /// FileControl, so the user can't dismiss the window during a transfer. It goes away when
+        /// Dispose is called, or when the application exits or Windows shuts down.
         /// </summary>
         private void StatusForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
-                e.Cancel = true;
+                if (e.CloseReason == CloseReason.UserClosing) e.Cancel = true;
             }
             catch (Exception exp)
             {

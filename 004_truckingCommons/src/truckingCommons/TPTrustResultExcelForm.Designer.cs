@@ -522,6 +522,7 @@ namespace truckingCommons
             // 
             this.btnClose.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.btnClose.Appearance.Options.UseFont = true;
+            this.btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnClose.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnClose.Location = new System.Drawing.Point(847, 3);
             this.btnClose.Name = "btnClose";
