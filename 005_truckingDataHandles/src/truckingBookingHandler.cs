@@ -170,7 +170,7 @@ namespace truckingDataHandles
                     + iData.trucking_booking_pickuprealtime.Replace("'", "''") + "', trucking_booking_arriverealdate = '"
                     + iData.trucking_booking_arriverealdate.Replace("'", "''") + "', trucking_booking_arriverealtime = '"
                     + iData.trucking_booking_arriverealtime.Replace("'", "''") + "', trucking_booking_doc = '"
-                    + iData.trucking_booking_doc.Replace("'", "''") + "', trucking_booking_dimension = '"
+                    + (iData.trucking_booking_doc ?? string.Empty).Replace("'", "''") + "', trucking_booking_dimension = '"
                     + iData.trucking_booking_dimension.Replace("'", "''") + "', trucking_booking_totalcbm = "
                     + iData.trucking_booking_totalcbm.ToString() + ", trucking_booking_totalkgs = "
                     + iData.trucking_booking_totalkgs.ToString() + ", trucking_booking_price = "

@@ -224,7 +224,7 @@ namespace truckingDataHandles
                                                       dReader["trucking_ordering_remark"].ToString(),
                                                       Convert.ToInt32(dReader["trucking_ordering_fkey_staff"]),
                                                       dReader["trucking_trans_code"].ToString(),
-                                                      Convert.ToInt32(dReader["trucking_car_no1"]),
+                                                      dReader["trucking_car_no1"] == DBNull.Value ? 0 : Convert.ToInt32(dReader["trucking_car_no1"]),
                                                       dReader["trucking_car_no2"].ToString(),
                                                       dReader["trucking_car_ton"].ToString(),
                                                       dReader["trucking_car_carkind"].ToString(),

@@ -17,8 +17,8 @@ namespace truckingDataHandles
                 string strInsert = "INSERT INTO ums_data ( cmid, msg_type, status, request_time, dest_phone, send_phone, msg_body) VALUES ( @cmid, " +
                                    0 + ", " + 0 + ", getdate(), @dest_phone, '15990001', @msg_body ) ";
 
-                SqlParameter[] parameters = { new SqlParameter("@cmid", DateTime.Today.ToString().Substring(0, 4) + DateTime.Today.ToString().Substring(5, 2) + 
-                                                                        DateTime.Today.ToString().Substring(8, 2) + DateTime.Now.TimeOfDay.ToString().Substring(0, 2) +                                       
+                SqlParameter[] parameters = { new SqlParameter("@cmid", DateTime.Today.ToString("yyyyMMdd") +
+                                                                        DateTime.Now.TimeOfDay.ToString().Substring(0, 2) +                                       
                                                                         DateTime.Now.TimeOfDay.ToString().Substring(3, 2) + DateTime.Now.TimeOfDay.ToString().Substring(6, 2) + 
                                                                         DateTime.Now.ToString("fff") + 
                                                                         strIndex),
@@ -46,8 +46,8 @@ namespace truckingDataHandles
                 string strInsert = "INSERT INTO ums_data ( cmid, msg_type, status, request_time, dest_phone, send_phone, msg_body) VALUES ( @cmid, " +
                                    5 + ", " + 0 + ", getdate(), @dest_phone, '15990001', @msg_body ) ";
 
-                SqlParameter[] parameters = { new SqlParameter("@cmid", DateTime.Today.ToString().Substring(0, 4) + DateTime.Today.ToString().Substring(5, 2) +
-                                                                        DateTime.Today.ToString().Substring(8, 2) + DateTime.Now.TimeOfDay.ToString().Substring(0, 2) +
+                SqlParameter[] parameters = { new SqlParameter("@cmid", DateTime.Today.ToString("yyyyMMdd") +
+                                                                        DateTime.Now.TimeOfDay.ToString().Substring(0, 2) +
                                                                         DateTime.Now.TimeOfDay.ToString().Substring(3, 2) + DateTime.Now.TimeOfDay.ToString().Substring(6, 2) +
                                                                         DateTime.Now.ToString("fff") +
                                                                         strIndex),
@@ -75,8 +75,8 @@ namespace truckingDataHandles
                 string strInsert = "INSERT INTO ums_data ( cmid, msg_type, status, request_time, dest_phone, send_phone, msg_body) VALUES ( @cmid, " +
                                    0 + ", " + 0 + ", getdate(), @dest_phone, '15990002', @msg_body ) ";
 
-                SqlParameter[] parameters = { new SqlParameter("@cmid", DateTime.Today.ToString().Substring(0, 4) + DateTime.Today.ToString().Substring(5, 2) +
-                                                                        DateTime.Today.ToString().Substring(8, 2) + DateTime.Now.TimeOfDay.ToString().Substring(0, 2) +
+                SqlParameter[] parameters = { new SqlParameter("@cmid", DateTime.Today.ToString("yyyyMMdd") +
+                                                                        DateTime.Now.TimeOfDay.ToString().Substring(0, 2) +
                                                                         DateTime.Now.TimeOfDay.ToString().Substring(3, 2) + DateTime.Now.TimeOfDay.ToString().Substring(6, 2) +
                                                                         DateTime.Now.ToString("fff") +
                                                                         strIndex),
@@ -105,8 +105,8 @@ namespace truckingDataHandles
                 string strInsert = "INSERT INTO ums_data ( cmid, msg_type, status, request_time, dest_phone, send_phone, msg_body) VALUES ( @cmid, " +
                                    5 + ", " + 0 + ", getdate(), @dest_phone, '15990002', @msg_body ) ";
 
-                SqlParameter[] parameters = { new SqlParameter("@cmid", DateTime.Today.ToString().Substring(0, 4) + DateTime.Today.ToString().Substring(5, 2) +
-                                                                        DateTime.Today.ToString().Substring(8, 2) + DateTime.Now.TimeOfDay.ToString().Substring(0, 2) +
+                SqlParameter[] parameters = { new SqlParameter("@cmid", DateTime.Today.ToString("yyyyMMdd") +
+                                                                        DateTime.Now.TimeOfDay.ToString().Substring(0, 2) +
                                                                         DateTime.Now.TimeOfDay.ToString().Substring(3, 2) + DateTime.Now.TimeOfDay.ToString().Substring(6, 2) +
                                                                         DateTime.Now.ToString("fff") +
                                                                         strIndex),

@@ -203,6 +203,12 @@ namespace Data.Tests
             // Before deleting a car the car form looks for orderings of it; the join brings the carrier and car.
             var ordering = (truckingOrdering)orderings.SelectListData("WHERE trucking_ordering_fkey_car = " + read.trucking_car_pkey + " ").Single();
             Assert.Equal(new object[] { 55000, tag, car.trucking_car_no1, "김기사" }, new object[] { ordering.trucking_ordering_price, ordering.trucking_trans_code, ordering.trucking_car_no1, ordering.trucking_car_drivername });
+            // An ordering whose car is not in the car table reads with empty car columns.
+            Assert.Equal(1, orderings.trucking_ordering_tbl_Insert(new truckingOrdering(0, "P" + tag, "01", "2024-05-02", "배차", "항공수출", 0,
+                carrier.trucking_trans_pkey, "KM", 1000, false, "", "", false, "", "", "", "", "", "", "", "", 0, "", 0, "", "", "", "", "", "")));
+            var carless = (truckingOrdering)orderings.SelectOneData("WHERE trucking_ordering_no1 = 'P" + tag + "' ");
+            Assert.Equal(new object[] { 0, "" }, new object[] { carless.trucking_car_no1, carless.trucking_car_drivername });
+            Assert.Equal(1, orderings.trucking_ordering_tbl_Delete(carless));
 
             var files = new truckingResultfileHandler();
             Assert.Equal(1, files.trucking_resultfile_tbl_Insert(new truckingResultfile(0, "운송실적_" + tag + ".xlsx", "2048", read.trucking_car_pkey)));
@@ -288,6 +294,7 @@ namespace Data.Tests
             Assert.Single(bookings.SelectListData(first));
             read.trucking_booking_status = "픽업";
             read.trucking_booking_realkgs = 13.25m;
+            read.trucking_booking_doc = null;     // as the insert takes it
             Assert.Equal(1, bookings.trucking_booking_tbl_Update(read));
             Assert.Empty(bookings.SelectListData(first));
             IBooking picked = bookings.SelectListData(second).Single();
