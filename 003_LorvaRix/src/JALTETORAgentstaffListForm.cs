@@ -210,10 +210,10 @@ namespace LorvaRix
         {
             try
             {
-                JALTETORAgentstaffSaveForm saveForm = new JALTETORAgentstaffSaveForm(LoginData
+                using (JALTETORAgentstaffSaveForm saveForm = new JALTETORAgentstaffSaveForm(LoginData
                                                                            , iData
-                                                                           , LoginData.trucking_agentstaff_fkey_agent);
-                saveForm.ShowDialog();
+                                                                           , LoginData.trucking_agentstaff_fkey_agent))
+                    saveForm.ShowDialog();
                 AgentstaffListAllData();
             }
             catch (Exception ex)

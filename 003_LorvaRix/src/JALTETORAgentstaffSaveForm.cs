@@ -13,6 +13,8 @@ namespace LorvaRix
         IAgentstaff LoginData = null;
         IAgentstaff AgentstaffData = null;
         int AgentPkey = 0;
+        // The representative to clear once this staff is saved.
+        IAgentstaff DefaultData = null;
 
         truckingAgentstaffHandler AgentstaffHandle = new truckingAgentstaffHandler();
 
@@ -292,6 +294,7 @@ namespace LorvaRix
             bool rtnVal = false;
             try
             {
+                DefaultData = null;
                 if (this.chkDefault.Checked == true)
                 {
                     if (!AgentstaffMode || (AgentstaffMode && AgentstaffData.trucking_agentstaff_default == false && this.chkDefault.Checked == true))
@@ -306,8 +309,9 @@ namespace LorvaRix
                                 return rtnVal;
                             }
 
+                            // Cleared in SaveData, after every check and the save itself.
                             iData.trucking_agentstaff_default = false;
-                            int nInserted = AgentstaffHandle.trucking_agentstaff_tbl_Update(iData);
+                            DefaultData = iData;
                         }
                     }
                 }
@@ -350,6 +354,9 @@ namespace LorvaRix
                     nInserted = AgentstaffHandle.trucking_agentstaff_tbl_Insert(AgentstaffData);
                 else
                     nInserted = AgentstaffHandle.trucking_agentstaff_tbl_Update(AgentstaffData);
+
+                if (DefaultData != null)
+                    AgentstaffHandle.trucking_agentstaff_tbl_Update(DefaultData);
 
                 this.Close();
             }

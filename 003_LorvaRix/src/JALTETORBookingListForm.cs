@@ -161,8 +161,8 @@ namespace LorvaRix
                         MessageBox.Show("이미 삭제되었습니다.");
                     else
                     {
-                        JALTETORBookingViewForm frm = new JALTETORBookingViewForm(data, LoginData);
-                        frm.ShowDialog();
+                        using (JALTETORBookingViewForm frm = new JALTETORBookingViewForm(data, LoginData))
+                            frm.ShowDialog();
                     }
 
                     // Reloads after the dialog in every case, so edits or deletions appear. Focus
@@ -714,8 +714,8 @@ namespace LorvaRix
         {
             try
             {
-                JALTETORBookingSaveForm frm = new JALTETORBookingSaveForm(LoginData, strType);
-                frm.ShowDialog();
+                using (JALTETORBookingSaveForm frm = new JALTETORBookingSaveForm(LoginData, strType))
+                    frm.ShowDialog();
 
                 // Reloads after the save dialog so a newly created booking appears if it matches
                 // the current filter.
@@ -734,9 +734,11 @@ namespace LorvaRix
             {
                 DataList = (List<IBooking>)gridBooking.DataSource;
 
-                // Points the grid at only the checked rows so ExportToXls writes just those rows;
-                // the full list is kept in DataList and put back once the dialog closes.
+                // Points the grid at only the checked rows, with the auto filter off, so ExportToXls
+                // writes just those rows, also those the filter hides; the full list is kept in
+                // DataList and put back, with the filter, once the dialog closes.
                 gridBooking.DataSource = ExcelBookingListData;
+                bandedBooking.ActiveFilterEnabled = false;
                 // The timestamp down to the second keeps default file names from repeating.
                 string SaveFileName = "예약_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".xls";
                 Save.FileName = SaveFileName;
@@ -749,14 +751,17 @@ namespace LorvaRix
                     bandedBooking.ExportToXls(Save.FileName, XlsOption);
                     MessageBox.Show(Save.FileName + "출력완료!", "엑셀 출력", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-
-                // Restores the full search result whether or not the user saved a file, so the
-                // screen shows the same rows as before the export.
-                gridBooking.DataSource = DataList;
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                // Restores the full search result and its filter whether the user saved a file, did
+                // not, or the export failed, so the screen shows the same rows as before the export.
+                bandedBooking.ActiveFilterEnabled = true;
+                gridBooking.DataSource = DataList;
             }
         }
         #endregion

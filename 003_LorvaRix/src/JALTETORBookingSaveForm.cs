@@ -555,7 +555,7 @@ namespace LorvaRix {
                 BookingData.trucking_booking_bplacepackcheck = chkBPlacePack.Checked;                   // 포장회사 필요
 
                 // B place staff
-                if (!string.IsNullOrEmpty(cmbBPlaceStaffname.Name)) {
+                if (!string.IsNullOrEmpty(cmbBPlaceStaffname.Text)) {
                     IPlacestaff tmpPlacestaffData = null;
                     for (int i = 0; i < BPlacestaffListData.Count; i++) {
                         if (BPlacestaffListData[i].trucking_placestaff_name == cmbBPlaceStaffname.Text)

@@ -296,9 +296,8 @@ namespace LorvaRix
                     {
                         this.txtBPlaceName.Text = drPlace2.trucking_place_name;
                         this.chkBPlacePack.Checked = BookingData.trucking_booking_bplacepackcheck;
-                        // The unloading phone always joins all three parts, so an empty third part
-                        // leaves a trailing "-".
-                        this.txtBPlaceTel.Text = drPlace2.trucking_place_tel1 + "-" + drPlace2.trucking_place_tel2 + "-" + drPlace2.trucking_place_tel3;
+                        // The third phone part is appended only when it is present, as for loading.
+                        this.txtBPlaceTel.Text = drPlace2.trucking_place_tel1 + "-" + drPlace2.trucking_place_tel2 + (string.IsNullOrEmpty(drPlace2.trucking_place_tel3) ? "" : "-" + drPlace2.trucking_place_tel3);
                         this.txtBPlaceAddr.Text = drPlace2.trucking_district_group1 + " " + drPlace2.trucking_district_group2 + " " + drPlace2.trucking_place_addr;
                     }
 
@@ -682,9 +681,9 @@ namespace LorvaRix
             this.numTotalcbm.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
             this.numTotalcbm.Properties.AppearanceReadOnly.Options.UseBackColor = true;
             this.numTotalcbm.Properties.AutoHeight = false;
-            this.numTotalcbm.Properties.DisplayFormat.FormatString = "#,#";
+            this.numTotalcbm.Properties.DisplayFormat.FormatString = "#,#0.#";
             this.numTotalcbm.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.numTotalcbm.Properties.EditFormat.FormatString = "#,#";
+            this.numTotalcbm.Properties.EditFormat.FormatString = "#,#0.#";
             this.numTotalcbm.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.numTotalcbm.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.None;
             this.numTotalcbm.Properties.Mask.ShowPlaceHolders = false;

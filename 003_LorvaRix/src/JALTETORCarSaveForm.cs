@@ -617,7 +617,7 @@ namespace LorvaRix
                 if (!string.IsNullOrEmpty(txtNo2.Text))
                 {
                     //추가모드 이거나 변경모드일 경우 변경 확인
-                    if (!CarMode || (CarMode && (txtNo2.Text != CarData.trucking_car_no2)))
+                    if (!CarMode || (CarMode && (txtNo2.Text != CarData.trucking_car_no2 || Convert.ToInt32(txtNo1.Text) + 10000 != CarData.trucking_car_no1)))
                     {
                         // Single quotes are doubled so the second number can be placed inside the
                         // quoted SQL literal. The first number is already an integer.

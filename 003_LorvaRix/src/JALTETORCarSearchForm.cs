@@ -635,8 +635,7 @@ namespace LorvaRix
             try
             {
                 // The search number is passed on so the registration form can start with it.
-                JALTETORCarSaveForm newForm = new JALTETORCarSaveForm(true,this.CarNo1,null);
-
+                using (JALTETORCarSaveForm newForm = new JALTETORCarSaveForm(true,this.CarNo1,null))
                 if (newForm.ShowDialog() == DialogResult.OK)
                 {
                     // SearchReturnNo is expected as "no1/no2". Empty parts are removed, so an

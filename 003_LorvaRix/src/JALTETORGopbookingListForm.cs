@@ -97,8 +97,8 @@ namespace LorvaRix {
 
                     if (Data == null || TmpData == null) MessageBox.Show("이미 삭제되었습니다.");
                     else {
-                        JALTETORGopbookingSaveForm SaveForm = new JALTETORGopbookingSaveForm(TmpData);
-                        SaveForm.ShowDialog();
+                        using (JALTETORGopbookingSaveForm SaveForm = new JALTETORGopbookingSaveForm(TmpData))
+                            SaveForm.ShowDialog();
                     }
 
                     // Both grids are reloaded after the dialog closes whatever its result, because
@@ -130,8 +130,8 @@ namespace LorvaRix {
 
                     if (Data == null || TmpData == null) MessageBox.Show("이미 삭제되었습니다.");
                     else {
-                        JALTETORGopbookingSaveForm SaveForm = new JALTETORGopbookingSaveForm(TmpData);
-                        SaveForm.ShowDialog();
+                        using (JALTETORGopbookingSaveForm SaveForm = new JALTETORGopbookingSaveForm(TmpData))
+                            SaveForm.ShowDialog();
                     }
 
                     // Both grids are reloaded after the dialog, since a status change can move the

@@ -94,7 +94,7 @@ namespace LorvaRix
                     if (!string.IsNullOrEmpty(txtCarSearch.Text) && ltCar.Count == 0)
                     {
                         //차량코드가 없는 경우 차량 등록 창이 뜬다.
-                        JALTETORCarSaveForm f = new JALTETORCarSaveForm(true, txtCarSearch.Text, null);
+                        using (JALTETORCarSaveForm f = new JALTETORCarSaveForm(true, txtCarSearch.Text, null))
                         if (f.ShowDialog() == DialogResult.OK)
                         {
                             // SearchReturnNo is expected as "no1/no2". Empty pieces are dropped,
@@ -131,7 +131,7 @@ namespace LorvaRix
                     }
                     else
                     {
-                        JALTETORCarSearchForm f = new JALTETORCarSearchForm(0, txtCarSearch.Text);
+                        using (JALTETORCarSearchForm f = new JALTETORCarSearchForm(0, txtCarSearch.Text))
                         if (f.ShowDialog() == DialogResult.OK)
                         {
                             // A car marked "금지" needs two separate OK answers. Cancelling either
@@ -339,7 +339,7 @@ namespace LorvaRix
                     if (readBpData != null)
                     {
                         txtBPlaceName.Text = readBpData.trucking_place_name;
-                        txtBPlaceTel.Text = readBpData.trucking_place_tel1 + "-" + readBpData.trucking_place_tel2 + "-" + readBpData.trucking_place_tel3;
+                        txtBPlaceTel.Text = readBpData.trucking_place_tel1 + "-" + readBpData.trucking_place_tel2 + (string.IsNullOrEmpty(readBpData.trucking_place_tel3) ? "" : "-" + readBpData.trucking_place_tel3);
                         txtBPlaceDistrictgroup1.Text = readBpData.trucking_district_group1;
                         txtBPlaceDistrictgroup2.Text = readBpData.trucking_district_group2;
                         txtBPlaceAddr.Text = readBpData.trucking_place_addr;
@@ -910,9 +910,9 @@ namespace LorvaRix
             this.numTotalcbm.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
             this.numTotalcbm.Properties.AppearanceReadOnly.Options.UseBackColor = true;
             this.numTotalcbm.Properties.AutoHeight = false;
-            this.numTotalcbm.Properties.DisplayFormat.FormatString = "#,#";
+            this.numTotalcbm.Properties.DisplayFormat.FormatString = "#,#0.#";
             this.numTotalcbm.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.numTotalcbm.Properties.EditFormat.FormatString = "#,#";
+            this.numTotalcbm.Properties.EditFormat.FormatString = "#,#0.#";
             this.numTotalcbm.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.numTotalcbm.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.None;
             this.numTotalcbm.Properties.Mask.ShowPlaceHolders = false;

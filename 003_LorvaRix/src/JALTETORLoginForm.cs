@@ -173,7 +173,7 @@ namespace LorvaRix {
                     return rtn;
                 }
 
-                if (txtPw.Text.Replace("'", "''") != LoginData.trucking_agentstaff_pw) {
+                if (txtPw.Text != LoginData.trucking_agentstaff_pw) {
                     MessageBox.Show("비밀번호가 틀렸습니다.");
                     this.txtPw.Focus();
                     return rtn;

@@ -256,6 +256,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private bool sortDescending;
         private bool filling;
         private bool attached;
+        private bool activeFilterEnabled = true;
         private int lastRow = InvalidRowHandle;
         private GridColumn lastColumn;
 
@@ -265,6 +266,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsSelection OptionsSelection { get { return optionsSelection; } }
         public GridOptionsCustomization OptionsCustomization { get { return optionsCustomization; } }
         public GridOptionsNavigation OptionsNavigation { get { return optionsNavigation; } }
+        /// <summary>While false, the filter row keeps its texts but hides no row.</summary>
+        public bool ActiveFilterEnabled { get { return activeFilterEnabled; } set { activeFilterEnabled = value; Rebuild(); } }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
 
         public event EventHandler ColumnFilterChanged;
@@ -566,6 +569,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
         private bool PassesFilter(object row)
         {
+            if (!activeFilterEnabled) return true;
             foreach (GridColumn c in shownColumns)
                 if (c.FilterText.Length > 0 && c.GetDisplayText(GetValue(row, c.FieldName)).IndexOf(c.FilterText, StringComparison.CurrentCultureIgnoreCase) < 0)
                     return false;

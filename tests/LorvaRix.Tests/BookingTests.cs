@@ -132,7 +132,7 @@ public class BookingTests
     }
 
     // 전체선택 checks the shown rows only; EXCEL says when nothing is checked, asks, and writes the
-    // checked rows to the .xls file chosen.
+    // checked rows to the .xls file chosen, also those the filter hides.
     [Fact]
     public void SelectAllChecksTheShownRowsAndExcelWritesTheCheckedOnes()
     {
@@ -153,11 +153,14 @@ public class BookingTests
                 TestData.Get<CheckEdit>(list, "chkAll").Checked = true;
                 inout.FilterText = "";
                 Assert.Equal(new[] { "001" }, Rows(list).Where(r => r.trucking_check).Select(r => r.trucking_booking_no2));
+                inout.FilterText = "수입";
 
                 mb.Answer = DialogResult.Yes;
                 using (SaveAs(file))
                     TestData.Click(list, "btnExcel");
                 Assert.Equal(new[] { "엑셀파일로 출력할 데이터를 선택해 주세요.", "선택한 예약을 엑셀파일로 출력하시겠습니까?", file + "출력완료!" }, mb.Messages);
+                Assert.Equal(new[] { "002" }, Rows(list).Select(r => r.trucking_booking_no2));
+                inout.FilterText = "";
                 Assert.Equal(2, Rows(list).Count);
 
                 TestData.Get<CheckEdit>(list, "chkAll").Checked = false;
@@ -188,17 +191,17 @@ public class BookingTests
         int airport = Place("AIRPORT", "인천공항", "최터미널"), warehouse = Place("CUSTOMER", "김포창고", "정창고");
         int car = Add("trucking_car", "trucking_car_no1, trucking_car_no2, trucking_car_drivername, trucking_car_hp", 10123, "가", "박기사", "010-9999-0000");
         int booking = Booking(agent, driver.trucking_agentstaff_pkey, "항공수출", "001", 3, 120, 80000, warehouse, airport);
-        TestData.Sql("UPDATE trucking_booking_tbl SET trucking_booking_fkey_car = @p0, trucking_booking_fkey_aplacestaff = (SELECT MAX(trucking_placestaff_pkey) FROM trucking_placestaff_tbl WHERE trucking_placestaff_fkey_place = @p1) WHERE trucking_booking_pkey = @p2", car, warehouse, booking);
+        TestData.Sql("UPDATE trucking_booking_tbl SET trucking_booking_totalcbm = 0.4, trucking_booking_fkey_car = @p0, trucking_booking_fkey_aplacestaff = (SELECT MAX(trucking_placestaff_pkey) FROM trucking_placestaff_tbl WHERE trucking_placestaff_fkey_place = @p1) WHERE trucking_booking_pkey = @p2", car, warehouse, booking);
         using (MessageBoxCatcher mb = new MessageBoxCatcher())
         using (JALTETORBookingListForm list = new JALTETORBookingListForm(driver))
         {
             list.Show();
             TestData.Get<BandedGridView>(list, "bandedBooking").FocusedRowHandle = 0;
             string[] shown = null;
-            using (TestData.OnOpen<JALTETORBookingViewForm>(f => shown = new[] { "txtNo", "txtAPlaceName", "txtAPlaceTel", "txtAPlaceAddr", "txtAPlaceStaffname", "txtAPlaceStaffhp", "txtBPlaceName", "txtCarNo", "txtCarDrivername", "txtCarDriverhp" }
+            using (TestData.OnOpen<JALTETORBookingViewForm>(f => shown = new[] { "txtNo", "txtAPlaceName", "txtAPlaceTel", "txtAPlaceAddr", "txtAPlaceStaffname", "txtAPlaceStaffhp", "txtBPlaceName", "txtCarNo", "txtCarDrivername", "txtCarDriverhp", "numTotalcbm" }
                                                                           .Select(n => TestData.Get<TextEdit>(f, n).Text).ToArray()))
                 Invoke(list, "bandedBooking_DoubleClick");
-            Assert.Equal(new[] { "B" + agent + "-001", "김포창고", "02-123-4567", "서울 강서구 공항대로 1", "정창고", "010-5678", "인천공항", "가0123", "박기사", "010-9999-0000" }, shown);
+            Assert.Equal(new[] { "B" + agent + "-001", "김포창고", "02-123-4567", "서울 강서구 공항대로 1", "정창고", "010-5678", "인천공항", "가0123", "박기사", "010-9999-0000", "0.4" }, shown);
 
             IBooking data = new truckingDataHandles.truckingBookingHandler().SelectOneData("WHERE trucking_booking_pkey = " + booking + " ");
             using (JALTETORBookingViewForm view = new JALTETORBookingViewForm(data, office))

@@ -32,6 +32,7 @@ public class GopTests
         int received = NewBooking("접수", "KM", "", "진행", day, aplace: place);
         int dispatched = NewBooking("배차", "KMC", "K12", "진행", day, car: car, aplace: place, aplacestaff: staff,
                                     dimension: "100 * 50 * 40 * 2 / 6000 = 1.67" + Environment.NewLine);
+        TestData.Sql("UPDATE trucking_booking_tbl SET trucking_booking_totalcbm = 0.4 WHERE trucking_booking_pkey = @p0", dispatched);
         int closed = NewBooking("접수", "KM", "", "마감", day);
         NewBooking("예약", "KM", "", "진행", day);
         NewBooking("접수", "GN", "", "진행", day);
@@ -68,10 +69,10 @@ public class GopTests
             before.DateTime = DateTime.Parse(year + "-03-01");
             TestData.Click(list, "btnSearch");
             string[] shown = null;
-            using (TestData.OnOpen<JALTETORGopbookingSaveForm>(f => shown = new[] { "txtStatus", "txtAPlaceName", "txtAPlaceStaffname", "txtAPlaceStaffhp", "memDimension", "txtCode2", "txtCarDrivername" }
+            using (TestData.OnOpen<JALTETORGopbookingSaveForm>(f => shown = new[] { "txtStatus", "txtAPlaceName", "txtAPlaceStaffname", "txtAPlaceStaffhp", "memDimension", "numTotalcbm", "txtCode2", "txtCarDrivername" }
                                                                      .Select(n => TestData.Get<TextEdit>(f, n).Text).ToArray()))
                 DoubleClick(list, "bandedBooking2", "bandedBooking2_DoubleClick", dispatched);
-            Assert.Equal(new[] { "배차", "인천공항", "최담당", "010-1234", "100 * 50 * 40 * 2" + Environment.NewLine, "K12", "기사" }, shown);
+            Assert.Equal(new[] { "배차", "인천공항", "최담당", "010-1234", "100 * 50 * 40 * 2" + Environment.NewLine, "0.4", "K12", "기사" }, shown);
 
             // A booking deleted since the list was read is not opened.
             TestData.Sql("DELETE FROM trucking_booking_tbl WHERE trucking_booking_pkey = @p0", received);
@@ -234,6 +235,23 @@ public class GopTests
         ICar car = new truckingCarHandler().SelectOneData(string.Format("WHERE trucking_car_pkey = {0} ", CarKey(no2)));
         Assert.Equal(new object[] { "용차", no + 10000, "1톤", kind, "K", "허용", "미계약", DateTime.Today.ToString("yyyy-MM-dd") },
             new object[] { car.trucking_car_carclass, car.trucking_car_no1, car.trucking_car_ton, car.trucking_car_carkind, car.trucking_car_code, car.trucking_car_ban, car.trucking_car_resulttype, car.trucking_car_resultdate });
+
+        // Editing a car: a first number changed to that of another car with the same second number is refused.
+        int otherNo = FreeNo();
+        string shared = TestData.NewId();
+        int edited = NewCar(otherNo, "K1", "허용", shared);
+        TestData.Sql("UPDATE trucking_car_tbl SET trucking_car_no2 = @p0 WHERE trucking_car_no2 = @p1", shared, taken);
+        TestData.Sql("UPDATE trucking_car_tbl SET trucking_car_resultdate = @p0 WHERE trucking_car_pkey = @p1", DateTime.Today.ToString("yyyy-MM-dd"), edited);
+        string where = string.Format("WHERE trucking_car_pkey = {0} ", edited);
+        using (JALTETORCarSaveForm f = new JALTETORCarSaveForm(false, null, new truckingCarHandler().SelectOneData(where)))
+        using (MessageBoxCatcher mb = new MessageBoxCatcher())
+        {
+            f.Show();
+            TestData.Get<TextEdit>(f, "txtNo1").Text = no.ToString();
+            TestData.Click(f, "btnSave");
+            Assert.Equal(new[] { "이미 존재하는 차량NO입니다. 그래도 저장하시겠습니까?", "이미 존재하는 차량NO입니다." }, mb.Messages);
+        }
+        Assert.Equal(otherNo + 10000, new truckingCarHandler().SelectOneData(where).trucking_car_no1);
     }
 
     #region helpers

@@ -33,12 +33,13 @@ public class StartAndStaffTests
         finally { reg.SaveSerialReg(previous); }
     }
 
-    // Login: each wrong input has its message; a right password still meets the licence check.
+    // Login: each wrong input has its message; a right password, also one with an apostrophe,
+    // still meets the licence check.
     [Fact]
     public void LoginNamesEachFaultAndRightPasswordMeetsTheSerialCheck()
     {
         string id = TestData.NewId();
-        TestData.CreateStaff(TestData.CreateAgent(), id, "PW1");
+        TestData.CreateStaff(TestData.CreateAgent(), id, "PW'1");
         JALTETORSerialRegistry reg = new JALTETORSerialRegistry();
         string previous = reg.LoadSerialReg();
         try
@@ -53,7 +54,7 @@ public class StartAndStaffTests
                 txtId.Text = "NOSUCHID"; TestData.Click(form, "btnSave");
                 txtPw.Text = "PW1"; TestData.Click(form, "btnSave");
                 txtId.Text = id; txtPw.Text = "WRONG"; TestData.Click(form, "btnSave");
-                txtPw.Text = "PW1";
+                txtPw.Text = "PW'1";
                 reg.SaveSerialReg("");
                 TestData.Click(form, "btnSave");
                 Assert.Equal(new[] { "ID를 입력해 주세요.", "비밀번호를 입력해 주세요.", "존재하지 않는 정보입니다.",
@@ -68,7 +69,7 @@ public class StartAndStaffTests
                 {
                     form.Show();
                     TestData.Get<TextEdit>(form, "txtId").Text = id;
-                    TestData.Get<TextEdit>(form, "txtPw").Text = "PW1";
+                    TestData.Get<TextEdit>(form, "txtPw").Text = "PW'1";
                     reg.SaveSerialReg("NOT-THE-AGENTS");
                     TestData.Click(form, "btnSave");
                 }
@@ -184,7 +185,15 @@ public class StartAndStaffTests
         using (JALTETORAgentstaffSaveForm f = NewStaffForm(login, "대표", newId))
         {
             CheckEdit chkDefault = TestData.Get<CheckEdit>(f, "chkDefault");
+            // A Yes followed by a taken ID saves nothing, and the old representative stays.
             chkDefault.Checked = true;
+            mb.Answer = DialogResult.Yes;
+            TestData.Get<TextEdit>(f, "txtId").Text = login.trucking_agentstaff_id;
+            TestData.Click(f, "btnSave");
+            Assert.Equal("이미 존재하는 ID입니다.", mb.Last);
+            Assert.True(TestData.ReadStaff(login.trucking_agentstaff_id).trucking_agentstaff_default);
+            TestData.Get<TextEdit>(f, "txtId").Text = newId;
+
             mb.Answer = DialogResult.No;
             TestData.Click(f, "btnSave");
             Assert.Equal("대표 아이디가 있습니다. 변경하시겠습니까?", mb.Last);
