@@ -10,11 +10,11 @@ WORK=$(mktemp -d)
 PIDS=()
 cleanup() { for p in "${PIDS[@]}"; do kill "$p" 2>/dev/null || true; done; rm -rf "$WORK"; }
 trap cleanup EXIT
-# SQL Server stand-in (stubs/SqlServer) with fresh databases from 005's schema scripts.
+# SQL Server stand-in (stubs/SqlServer) with fresh databases from truckingDataHandles' schema scripts.
 SQLSTANDIN=stubs/SqlServer/bin/Debug/net10.0/SqlServerStandIn.dll
 if [ -f "$SQLSTANDIN" ]; then
   mkdir -p "$WORK/db"
-  dotnet "$SQLSTANDIN" 14330 005_truckingDataHandles/sql "$WORK/db" > "$WORK/sql.log" 2>&1 &
+  dotnet "$SQLSTANDIN" 14330 truckingDataHandles/sql "$WORK/db" > "$WORK/sql.log" 2>&1 &
   PIDS+=($!)
 fi
 # FTP server (Debian's python3-pyftpdlib) with the user and password that FileControl names.

@@ -10,7 +10,7 @@ using Xunit;
 namespace Data.Tests
 {
     /// <summary>
-    /// The handlers of 005 as the program joins them: SQL built as strings and sent through
+    /// The handlers of truckingDataHandles as the program joins them: SQL built as strings and sent through
     /// System.Data.SqlClient to the SQL Server stand-in that App.config names. Each test makes its
     /// own rows under a fresh tag, so no test depends on another's data or on their order.
     /// </summary>

@@ -15,7 +15,7 @@ using truckingDataTypes;
 using Xunit;
 
 /// <summary>
-/// 003's booking screens as the program joins them (list, view, new booking with its customer and
+/// LorvaRix's booking screens as the program joins them (list, view, new booking with its customer and
 /// dimensions), against the SQL Server stand-in's database.
 /// </summary>
 public class BookingTests

@@ -12,7 +12,7 @@ using truckingDataTypes;
 using Xunit;
 
 /// <summary>
-/// 003's GOP dispatch and car screens as the program joins them (지오피배차 list → booking → car
+/// LorvaRix's GOP dispatch and car screens as the program joins them (지오피배차 list → booking → car
 /// search / registration), against the SQL Server stand-in's database.
 /// </summary>
 public class GopTests

@@ -8,7 +8,7 @@ using truckingDataTypes;
 using Xunit;
 
 /// <summary>
-/// 003 as the program joins it: the serial dialog, the login, the main window and the staff
+/// LorvaRix as the program joins it: the serial dialog, the login, the main window and the staff
 /// screens, against the SQL Server stand-in's database.
 /// </summary>
 public class StartAndStaffTests

@@ -8,7 +8,7 @@ using truckingDataHandles;
 using truckingDataTypes;
 
 /// <summary>
-/// Shared test setup for 003: records in the SQL Server stand-in's trucking2DB (through the
+/// Shared test setup for LorvaRix: records in the SQL Server stand-in's trucking2DB (through the
 /// connection string of App.config) and small helpers to drive the forms.
 /// </summary>
 public static class TestData

@@ -1,4 +1,4 @@
--- trucking2DB: the tables and columns the handlers of 005 (and the WHERE clauses of 003) use.
+-- trucking2DB: the tables and columns the handlers of truckingDataHandles (and the WHERE clauses of LorvaRix) use.
 -- Plain SQL that SQLite runs (the SQL Server stand-in in stubs/SqlServer creates the catalog from it).
 -- Keys number themselves; flags are INTEGER 0/1; dates and times are TEXT as the handlers write them;
 -- amounts read with Convert.ToDecimal are DECIMAL, those read with Convert.ToInt32 are INTEGER.
