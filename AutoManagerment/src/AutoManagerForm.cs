@@ -203,7 +203,7 @@ namespace AutoManagerment
                                 break;
 
                             default:
-                                localpath = Application.StartupPath + "\\" + (SplitStr[1].Length > 0 ? SplitStr[1].ToString() + "\\" : "");
+                                localpath = Application.StartupPath + "\\" + (SplitStr[1].Length > 0 ? SplitStr[1] + "\\" : "");
                                 break;
                         }
 

@@ -164,7 +164,7 @@ namespace HttpAsyncDownloadControls
 
 				for(int i=0; i<this.downloadList.Length; i++)
 				{
-					WebRequest req = WebRequest.Create((string)this.downloadList[i]);
+					WebRequest req = WebRequest.Create(this.downloadList[i]);
 					res = req.GetResponse();
 					
 					this.fileSizeList[i] = res.ContentLength;
@@ -186,7 +186,7 @@ namespace HttpAsyncDownloadControls
 				long currSize = 0;
 				for(int i=0; i<this.downloadList.Length; i++)
 				{
-					WebRequest req = WebRequest.Create((string)this.downloadList[i]);
+					WebRequest req = WebRequest.Create(this.downloadList[i]);
 					res = req.GetResponse();
 				
 					stream = res.GetResponseStream();
@@ -355,12 +355,12 @@ namespace HttpAsyncDownloadControls
 
 		private string GetFileName(int index)
 		{
-			string retString = @"/";
-			int location = this.downloadList[index].LastIndexOf(retString);
+			string separator = @"/";
+			int location = this.downloadList[index].LastIndexOf(separator);
 
 			try
 			{
-				return this.downloadList[index].Substring(location+retString.Length, this.downloadList[index].Length - location - retString.Length);
+				return this.downloadList[index].Substring(location+separator.Length, this.downloadList[index].Length - location - separator.Length);
 			}
 			catch(System.Exception exp)
 			{

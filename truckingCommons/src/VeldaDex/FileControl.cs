@@ -49,7 +49,7 @@ namespace VeldaDex
         /// </summary>
         private void DocFolderCheck(int FolderNumber)
         {
-            bool dest = false;
+            bool isExist = false;
             try
             {
                 System.Net.FtpWebRequest request = (System.Net.FtpWebRequest)System.Net.WebRequest.Create(strFTPUrl);
@@ -61,13 +61,13 @@ namespace VeldaDex
                 while (line != null)
                 {
                     if (FolderNumber.ToString() == line)
-                        dest = true;
+                        isExist = true;
 
                     line = reader.ReadLine();
                 }
                 reader.Close();
                 response.Close();
-                if (!dest)
+                if (!isExist)
                    DocFolderCreate(FolderNumber);
             }
             catch (Exception exp)
@@ -215,7 +215,7 @@ namespace VeldaDex
 
                 // Only read: a read-only file, or one another program has open, can be uploaded.
                 filein = new System.IO.FileStream(strLocalPath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                long FileLength = 0;
+                long CurrSize = 0;
                 statusForm.SetStringFile(strName);
                 statusForm.SetLabelTotal(FileSize);
                 while (true)
@@ -225,12 +225,12 @@ namespace VeldaDex
                     if(IReadSize > 0)
                     {
                         stream.Write(wb, 0 , IReadSize);
-                        FileLength += IReadSize;
+                        CurrSize += IReadSize;
                         // Multiply before dividing so integer division keeps the percentage: 3072
                         // of 10240 bytes gives 307200 / 10240 = 30. A FileSize of zero throws
                         // here.
-                        int Status = (int)((100 * FileLength) / FileSize);
-                        statusForm.SetLabelCurr(FileLength);
+                        int Status = (int)((100 * CurrSize) / FileSize);
+                        statusForm.SetLabelCurr(CurrSize);
                         statusForm.SetProgressBar(Status);
                     }
                     else
@@ -276,7 +276,7 @@ namespace VeldaDex
                 stream = response.GetResponseStream();
                 // FileMode.Create overwrites an existing local file of that name.
                 fileout = new System.IO.FileStream(strLocalPath, System.IO.FileMode.Create);
-                long FileLength = 0;
+                long CurrSize = 0;
                 statusForm.SetStringFile(strName);
                 statusForm.SetLabelTotal(FileSize);
                 while (true)
@@ -286,10 +286,10 @@ namespace VeldaDex
                     if (IReadSize > 0)
                     {
                         fileout.Write(wb, 0, IReadSize);
-                        FileLength += IReadSize;
+                        CurrSize += IReadSize;
                         // Same percentage as the upload, and it likewise needs a nonzero FileSize.
-                        int Status = (int) ((100 * FileLength) / FileSize);
-                        statusForm.SetLabelCurr(FileLength);
+                        int Status = (int) ((100 * CurrSize) / FileSize);
+                        statusForm.SetLabelCurr(CurrSize);
                         statusForm.SetProgressBar(Status);
                     }
                     else
