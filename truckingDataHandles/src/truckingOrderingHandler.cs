@@ -50,10 +50,10 @@ namespace truckingDataHandles
                                                                   iData.trucking_ordering_date.Replace("'", "''") + "', '" +
                                                                   iData.trucking_ordering_status.Replace("'", "''") + "', '" +
                                                                   iData.trucking_ordering_inout.Replace("'", "''") + "', " +
-                                                                  Convert.ToInt32(iData.trucking_ordering_fkey_car) + ", " +
-                                                                  Convert.ToInt32(iData.trucking_ordering_fkey_trans) + ", '" +
+                                                                  iData.trucking_ordering_fkey_car + ", " +
+                                                                  iData.trucking_ordering_fkey_trans + ", '" +
                                                                   iData.trucking_ordering_carcode.Replace("'", "''") + "', " +
-                                                                  Convert.ToInt32(iData.trucking_ordering_price) + ", " +
+                                                                  iData.trucking_ordering_price + ", " +
                                                                   Convert.ToInt32(iData.trucking_ordering_priceclose) + ", '" +
                                                                   iData.trucking_ordering_pricememo.Replace("'", "''") + "', '" +
                                                                   iData.trucking_ordering_path.Replace("'", "''") + "', " +
@@ -66,7 +66,7 @@ namespace truckingDataHandles
                                                                   iData.trucking_ordering_bank.Replace("'", "''") + "', '" +
                                                                   iData.trucking_ordering_account.Replace("'", "''") + "', '" +
                                                                   iData.trucking_ordering_remark.Replace("'", "''") + "', " +
-                                                                  Convert.ToInt32(iData.trucking_ordering_fkey_staff) + " ) ";
+                                                                  iData.trucking_ordering_fkey_staff + " ) ";
                 return strInsert;
 
             }

@@ -8,7 +8,7 @@ namespace truckingDataHandles
 {
     public class truckingResultfileHandler
     {
-        #region [+] Method Initialize
+        #region [+] Member Variable
 
         private truckingDataHandler DBHandle = new truckingDataHandler();
         private string strQuery = string.Format("SELECT * FROM trucking_resultfile_tbl ");

@@ -8,7 +8,7 @@ namespace truckingDataHandles
 {
     public class truckingStaffHandler
     {
-        #region [+] Method Initialize
+        #region [+] Member Variable
 
         private truckingDataHandler DBHandle = new truckingDataHandler();
         private string strQuery = "SELECT * FROM trucking_staff_tbl ";
@@ -223,9 +223,9 @@ namespace truckingDataHandles
 
                 while (Basic_sqlReader.Read())
                 {
-                    truckingDataTypes.IStaff truckGFileClass = GetDataReader(Basic_sqlReader);
+                    truckingDataTypes.IStaff truckGStaffClass = GetDataReader(Basic_sqlReader);
 
-                    listTruckGStaff.Add(truckGFileClass);
+                    listTruckGStaff.Add(truckGStaffClass);
                 }
 
             }
