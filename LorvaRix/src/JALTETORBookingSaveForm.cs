@@ -100,10 +100,10 @@ namespace LorvaRix {
         private void numTotalcbm_EditValueChanged(object sender, EventArgs e) {
             try {
                 if (numTotalcbm.EditValue != null) {
-                    decimal num = Convert.ToDecimal(numTotalcbm.EditValue);
+                    decimal nTotalCBM = Convert.ToDecimal(numTotalcbm.EditValue);
                     // A fractional value switches the formats to one decimal place; a whole value
                     // goes back to "#,#". "#,#" displays 0 as an empty string.
-                    if (num - decimal.Truncate(num) > 0) {
+                    if (nTotalCBM - decimal.Truncate(nTotalCBM) > 0) {
                         numTotalcbm.Properties.DisplayFormat.FormatString = "#,#0.#";
                         numTotalcbm.Properties.EditFormat.FormatString = "#,#0.#";
                         numTotalcbm.Properties.Mask.EditMask = "#,#0.#";
@@ -122,10 +122,10 @@ namespace LorvaRix {
         private void numTotalkgs_EditValueChanged(object sender, EventArgs e) {
             try {
                 if (numTotalkgs.EditValue != null) {
-                    decimal num = Convert.ToDecimal(numTotalkgs.EditValue);
+                    decimal nTotalKgs = Convert.ToDecimal(numTotalkgs.EditValue);
                     // Total KGS uses up to three decimals when the value is fractional. For
                     // example, 12.345 is shown as "12.345".
-                    if (num - decimal.Truncate(num) > 0) {
+                    if (nTotalKgs - decimal.Truncate(nTotalKgs) > 0) {
                         numTotalkgs.Properties.DisplayFormat.FormatString = "#,#0.###";
                         numTotalkgs.Properties.EditFormat.FormatString = "#,#0.###";
                         numTotalkgs.Properties.Mask.EditMask = "#,#0.###";
@@ -377,10 +377,10 @@ namespace LorvaRix {
         private void numEstKgs_EditValueChanged(object sender, EventArgs e) {
             try {
                 if (numEstKgs.EditValue != null) {
-                    decimal num = Convert.ToDecimal(numEstKgs.EditValue);
+                    decimal nEstKgs = Convert.ToDecimal(numEstKgs.EditValue);
                     // Estimated KGS shows one decimal place only when the value has a fractional
                     // part.
-                    if (num - decimal.Truncate(num) > 0) {
+                    if (nEstKgs - decimal.Truncate(nEstKgs) > 0) {
                         numEstKgs.Properties.DisplayFormat.FormatString = "#,#0.#";
                         numEstKgs.Properties.EditFormat.FormatString = "#,#0.#";
                         numEstKgs.Properties.Mask.EditMask = "#,#0.#";
@@ -491,11 +491,11 @@ namespace LorvaRix {
 
                 // The first ten characters are cut at fixed positions 0, 5 and 8, so the date text
                 // from ToString() must be laid out as year-month-day. Hour and minute are not
-                // zero-padded, so 9:05 is stored as "9:5". The substrings at line 1724 rely only
-                // on the date part.
+                // zero-padded, so 9:05 is stored as "9:5". The substrings for trucking_booking_no1
+                // below rely only on the date part.
                 BookingData.trucking_booking_firstdate = DateTime.Now.Date.ToString().Substring(0, 4) + "-" + DateTime.Now.Date.ToString().Substring(5, 2) + "-" + DateTime.Now.Date.ToString().Substring(8, 2) + " " + DateTime.Now.Hour.ToString() + ":" + DateTime.Now.Minute.ToString();
 
-                int num = 0;
+                int nBookingNo = 0;
                 // The booking prefix is the agent code followed by the two-digit year, month and
                 // day cut from firstdate. For example, code "X" with a firstdate of the form
                 // yyyy-MM-dd HH:mm gives "X" + "yyMMdd". All bookings an agent makes on the same
@@ -507,9 +507,9 @@ namespace LorvaRix {
                 // three-digit serial. For example, a last no2 of "007" gives 7 + 1001 = 1008,
                 // which becomes "008". With no bookings yet today, 1001 becomes "001". The list is
                 // ordered by no2, so the last element holds the highest serial.
-                if (tmpList.Count > 0) num = Convert.ToInt32(tmpList[tmpList.Count - 1].trucking_booking_no2) + 1001;   // 마지막 예약번호 다음 번호
-                else num = 1001;
-                BookingData.trucking_booking_no2 = num.ToString().Substring(1);
+                if (tmpList.Count > 0) nBookingNo = Convert.ToInt32(tmpList[tmpList.Count - 1].trucking_booking_no2) + 1001;   // 마지막 예약번호 다음 번호
+                else nBookingNo = 1001;
+                BookingData.trucking_booking_no2 = nBookingNo.ToString().Substring(1);
 
                 BookingData.trucking_booking_fkey_agent = LoginData.trucking_agentstaff_fkey_agent;
                 BookingData.trucking_booking_inout = InoutType;                                 // 작업 Type

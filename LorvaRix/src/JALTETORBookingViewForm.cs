@@ -335,8 +335,7 @@ namespace LorvaRix
                             if (drCar != null)
                             {
                                 // Shows no2 followed by no1 without its first character. For
-                                // example no2 "AB" and no1 "9123" give "AB123". An empty no1 makes
-                                // Substring throw, which ends SetData.
+                                // example no2 "AB" and no1 9123 give "AB123".
                                 this.txtCarNo.Text = drCar.trucking_car_no2 + drCar.trucking_car_no1.ToString().Substring(1);
                                 this.txtCarDrivername.Text = drCar.trucking_car_drivername;
                                 this.txtCarDriverhp.Text = drCar.trucking_car_hp;
@@ -406,12 +405,12 @@ namespace LorvaRix
                 {
                     // Splits on Environment.NewLine, so the stored text must use the platform line
                     // break for each row to be found.
-                    string[] str1 = { Environment.NewLine };
-                    char[] str2 = { ' ' };
-                    string[] Dimension_ = strSize.Split(str1, StringSplitOptions.RemoveEmptyEntries);
-                    for (int i = 0; i < Dimension_.Length; i++)
+                    string[] lineSeparater = { Environment.NewLine };
+                    char[] fieldSeparater = { ' ' };
+                    string[] partsSize = strSize.Split(lineSeparater, StringSplitOptions.RemoveEmptyEntries);
+                    for (int i = 0; i < partsSize.Length; i++)
                     {
-                        string[] strDimension = Dimension_[i].Split(str2, StringSplitOptions.RemoveEmptyEntries);
+                        string[] strDimension = partsSize[i].Split(fieldSeparater, StringSplitOptions.RemoveEmptyEntries);
                         // Token count must be exactly 11; a row with one extra or missing token
                         // vanishes from the display without any message.
                         if (strDimension.Length == 11)

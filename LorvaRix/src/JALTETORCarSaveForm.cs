@@ -269,10 +269,10 @@ namespace LorvaRix
                     {
                         // The ID is stored as "front-back". If there is no dash, only the front
                         // box is filled.
-                        string[] tel = CarData.trucking_car_id.Split("-".ToCharArray());
-                        txtId1.Text = tel[0];
-                        if (tel.Length == 2)
-                            txtId2.Text = tel[1];
+                        string[] idParts = CarData.trucking_car_id.Split("-".ToCharArray());
+                        txtId1.Text = idParts[0];
+                        if (idParts.Length == 2)
+                            txtId2.Text = idParts[1];
                     }
                     //H/P
                     txtHp.Text = CarData.trucking_car_hp;
@@ -301,18 +301,18 @@ namespace LorvaRix
                     {
                         // Empty pieces are dropped before indexing. A stored value therefore has
                         // to have three non-empty parts, or the indexing throws.
-                        string[] tel = CarData.trucking_car_licenseno.Split("-".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
-                        txtLicenseno1.Text = tel[0];
-                        txtLicenseno2.Text = tel[1];
-                        txtLicenseno3.Text = tel[2];
+                        string[] licensenoParts = CarData.trucking_car_licenseno.Split("-".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+                        txtLicenseno1.Text = licensenoParts[0];
+                        txtLicenseno2.Text = licensenoParts[1];
+                        txtLicenseno3.Text = licensenoParts[2];
                     }
                     //법인번호
                     if (!string.IsNullOrEmpty(CarData.trucking_car_corporateno))
                     {
                         // Same rule as the business number: there must be two non-empty parts.
-                        string[] tel = CarData.trucking_car_corporateno.Split("-".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
-                        txtCorporateno1.Text = tel[0];
-                        txtCorporateno2.Text = tel[1];
+                        string[] corporatenoParts = CarData.trucking_car_corporateno.Split("-".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+                        txtCorporateno1.Text = corporatenoParts[0];
+                        txtCorporateno2.Text = corporatenoParts[1];
                     }
                     //은행
                     txtBank.Text = CarData.trucking_car_bank;

@@ -238,17 +238,17 @@ namespace LorvaRix
             {
                 if(!string.IsNullOrEmpty(DimensionSize))
                 {
-                    string[] tempString1 = new string[] { System.Environment.NewLine };
-                    char[] tempString2 = new char[]{' '};
+                    string[] lineSeparater = new string[] { System.Environment.NewLine };
+                    char[] fieldSeparater = new char[]{' '};
                     // Each memo line is expected in the form SaveData writes, "L * W * H * P /
                     // 6000 = V". Split on spaces, that gives exactly 11 tokens, with the values at
                     // positions 0, 2, 4, 6 and 10. Lines of any other shape are skipped without
                     // notice.
-                    string[] tempArray   = DimensionSize.Split(tempString1, StringSplitOptions.RemoveEmptyEntries);
+                    string[] tempArray   = DimensionSize.Split(lineSeparater, StringSplitOptions.RemoveEmptyEntries);
 
                     for (int i = 0; i < tempArray.Length; i++)
                     {
-                        string[] tempRowSplit = tempArray[i].Split(tempString2, StringSplitOptions.RemoveEmptyEntries);
+                        string[] tempRowSplit = tempArray[i].Split(fieldSeparater, StringSplitOptions.RemoveEmptyEntries);
 
                         if(tempRowSplit.Length == 11)
                         {
@@ -351,42 +351,42 @@ namespace LorvaRix
             try
             {
 
-                decimal nCBMTotal   = 0;
+                decimal nPcsTotal   = 0;
                 decimal nKgsVolume  = 0;
-                decimal nCBMVOlume  = 0;
-                decimal nToalVolume = 0;
+                decimal nRowVolume  = 0;
+                decimal nCBMTotal   = 0;
 
                 try
                 {
                     // Volumetric weight is length × width × height × pieces ÷ 6000. For example,
                     // 100 × 50 × 40 × 2 / 6000 = 66.67.
-                    nCBMVOlume = ((DSDimension.DimensionTable[nRowHandle].trucking_dimension_length
+                    nRowVolume = ((DSDimension.DimensionTable[nRowHandle].trucking_dimension_length
                         * DSDimension.DimensionTable[nRowHandle].trucking_dimension_wide
                         * DSDimension.DimensionTable[nRowHandle].trucking_dimension_height
                         * DSDimension.DimensionTable[nRowHandle].trucking_dimension_pcs) / 6000);
 
                     // Rounds to a whole number using decimal.Round's default banker's rounding, so
                     // 66.67 becomes 67 and an exact .5 goes to the even neighbour.
-                    nCBMVOlume = decimal.Round(nCBMVOlume, 0);
+                    nRowVolume = decimal.Round(nRowVolume, 0);
 
-                    DSDimension.DimensionTable[nRowHandle].trucking_dimension_volume = nCBMVOlume;
+                    DSDimension.DimensionTable[nRowHandle].trucking_dimension_volume = nRowVolume;
 
                     for (int i = 0; i < DSDimension.DimensionTable.Count; i++)
                     {
-                        nCBMTotal += DSDimension.DimensionTable[i].trucking_dimension_pcs;
+                        nPcsTotal += DSDimension.DimensionTable[i].trucking_dimension_pcs;
                         nKgsVolume += DSDimension.DimensionTable[i].trucking_dimension_volume;
                     }
 
-                    numTotalpcs.EditValue = nCBMTotal;
+                    numTotalpcs.EditValue = nPcsTotal;
                     numTotalvolume.EditValue = nKgsVolume;
 
                     // CBM is total weight ÷ 167. For example, 67 / 167 = 0.4011…
-                    nToalVolume = nKgsVolume / 167;
+                    nCBMTotal = nKgsVolume / 167;
 
                     // Cuts the value to one decimal place by splitting its text on ".". This drops
                     // digits rather than rounding, so 0.4011… becomes 0.4. It relies on the
                     // current culture printing "." as the decimal separator.
-                    string[] strVolume = nToalVolume.ToString().Split(".".ToCharArray());
+                    string[] strVolume = nCBMTotal.ToString().Split(".".ToCharArray());
                     string strTempVOlume = string.Empty;
 
                     if (strVolume.Length == 2)
@@ -394,9 +394,9 @@ namespace LorvaRix
                     else
                         strTempVOlume = strVolume[0];
 
-                    nToalVolume = Convert.ToDecimal(strTempVOlume);
+                    nCBMTotal = Convert.ToDecimal(strTempVOlume);
 
-                    numTotalcbm.EditValue = nToalVolume;
+                    numTotalcbm.EditValue = nCBMTotal;
                 }
                 catch (Exception)
                 {

@@ -53,23 +53,23 @@ namespace LorvaRix {
             }
         }
         private void JALTETORGopbookingListForm_SizeChanged(object sender, EventArgs e) {
-            int Width = 0;
+            int GridWidth = 0;
 
             try {
                 // The widths of all bands in the first grid are added up. That sum is used for
                 // both grids, since their bands are laid out with the same widths.
                 for (int i = 0; i < this.bandedBooking1.Bands.Count; i++) {
-                    Width += this.bandedBooking1.Bands[i].Width;
+                    GridWidth += this.bandedBooking1.Bands[i].Width;
                 }
 
                 // When the form is narrower than the band total, auto-width is turned off so
                 // columns keep their widths and the grid scrolls. Otherwise, auto-width stretches
                 // the columns to fill the window. The comparison uses the full form width,
                 // including the border, not the client area.
-                if (this.Size.Width < Width) this.bandedBooking1.OptionsView.ColumnAutoWidth = false;
+                if (this.Size.Width < GridWidth) this.bandedBooking1.OptionsView.ColumnAutoWidth = false;
                 else this.bandedBooking1.OptionsView.ColumnAutoWidth = true;
 
-                if (this.Size.Width < Width) this.bandedBooking2.OptionsView.ColumnAutoWidth = false;
+                if (this.Size.Width < GridWidth) this.bandedBooking2.OptionsView.ColumnAutoWidth = false;
                 else this.bandedBooking2.OptionsView.ColumnAutoWidth = true;
             }
             catch (Exception ex) {
@@ -257,8 +257,9 @@ namespace LorvaRix {
                 AL.Add(CmdText);
 
                 if (AL.Count > 0) {
-                    // The first condition gets "WHERE" and the rest get "AND". Each fragment ends
-                    // with a space, so the joined text stays valid. The date clause is always
+                    // The first condition gets "WHERE" and the rest get "AND". The close fragment
+                    // ends with a space and the date fragment with ")", so the joined text stays
+                    // valid. The date clause is always
                     // added, so result is never empty and the IsNullOrEmpty guard in
                     // BookingListAllData does not trigger here.
                     result = string.Format("WHERE {0}", AL[0].ToString());
@@ -366,7 +367,7 @@ namespace LorvaRix {
                         }
                     }                    
                     #endregion
-                    #region Qnty&Wnty
+                    #region Qnty&Wght
                     //수량 & 중량
                     if (Booking1ListData[i].trucking_booking_pickup == true) {
                         // Substring(5) drops the leading "yyyy-" and leaves "MM-dd", assuming the
@@ -485,7 +486,7 @@ namespace LorvaRix {
                         }
                     }
                     #endregion
-                    #region Qnty&Wnty
+                    #region Qnty&Wght
                     //수량 & 중량
                     if (Booking2ListData[i].trucking_booking_pickup == true) {
                         if (!string.IsNullOrEmpty(Booking2ListData[i].trucking_booking_pickuprealdate)) Booking2ListData[i].trucking_grid_pickupdate = Booking2ListData[i].trucking_booking_pickuprealdate.Substring(5);

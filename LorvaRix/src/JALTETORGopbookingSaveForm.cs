@@ -284,9 +284,8 @@ namespace LorvaRix
                     if (readpData != null)
                     {
                         txtAPlaceName.Text = readpData.trucking_place_name;
-                        // For the pickup place, the third phone part is appended only when it is
-                        // non-empty. The drop-off phone below always appends it, so an empty part
-                        // shows a trailing "-".
+                        // The third phone part is appended only when it is non-empty, as for the
+                        // drop-off phone below.
                         txtAPlaceTel.Text = readpData.trucking_place_tel1 + "-" + readpData.trucking_place_tel2;
                         if (!string.IsNullOrEmpty(readpData.trucking_place_tel3))
                             txtAPlaceTel.Text += "-" + readpData.trucking_place_tel3;
@@ -442,17 +441,17 @@ namespace LorvaRix
             {
                 if (!string.IsNullOrEmpty(strSize))
                 {
-                    string[] RowSize = { Environment.NewLine };
-                    char[] ColumnSize = { ' ' };
-                    string[] SetData = null;
+                    string[] lineSeparater = { Environment.NewLine };
+                    char[] fieldSeparater = { ' ' };
+                    string[] partsSize = null;
                     // Rows are split on Environment.NewLine, and empty rows are removed. Text
                     // stored with a different line ending stays one row and is usually dropped by
                     // the token check.
-                    SetData = strSize.Split(RowSize, StringSplitOptions.RemoveEmptyEntries);
+                    partsSize = strSize.Split(lineSeparater, StringSplitOptions.RemoveEmptyEntries);
 
-                    for (int i = 0; i < SetData.Length; i++)
+                    for (int i = 0; i < partsSize.Length; i++)
                     {
-                        string[] strData = SetData[i].Split(ColumnSize, StringSplitOptions.RemoveEmptyEntries);
+                        string[] strData = partsSize[i].Split(fieldSeparater, StringSplitOptions.RemoveEmptyEntries);
                         if (strData.GetLength(0) == 11)
                         {
                             strText += strData[0] + " * " + strData[2] + " * " + strData[4] + " * " + strData[6] + Environment.NewLine;
