@@ -383,7 +383,7 @@ namespace DevExpress.XtraEditors
             set
             {
                 object old = this.value;
-                this.value = value is DateTime ? (object)value : null;
+                this.value = value is DateTime ? value : null;
                 ShowValue();
                 if (!Equals(old, this.value)) OnEditValueChanged();
             }

@@ -309,7 +309,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             set
             {
                 if (Grid == null || value < 0 || value >= shown.Count || Grid.ColumnCount == 0) return;
-                int column = Grid.CurrentCell != null ? Grid.CurrentCell.ColumnIndex : FirstVisibleColumn();
+                int column = Grid.CurrentCell != null ? Grid.CurrentCell.ColumnIndex : FirstFocusableColumn();
                 Grid.CurrentCell = Grid.Rows[value].Cells[column];
                 if (Grid.SelectionMode == DataGridViewSelectionMode.FullRowSelect) Grid.Rows[value].Selected = true;
             }
@@ -503,7 +503,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 for (int i = 0; i < list.Count; i++) if (PassesFilter(list[i])) shown.Add(i);
                 if (sortColumn != null)
                 {
-                    List<int> order = new List<int>(shown);
                     shown.Sort((a, b) =>
                     {
                         int r = CompareValues(GetValue(list[a], sortColumn.FieldName), GetValue(list[b], sortColumn.FieldName));
@@ -519,7 +518,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (shown.Count > 0 && g.ColumnCount > 0)
                 {
                     int row = Math.Max(0, Math.Min(focused, shown.Count - 1));
-                    g.CurrentCell = g.Rows[row].Cells[FirstVisibleColumn()];
+                    g.CurrentCell = g.Rows[row].Cells[FirstFocusableColumn()];
                 }
             }
             finally { filling = false; }
@@ -532,7 +531,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             for (int i = 0; i < columns.Count; i++) if (columns[i] != shownColumns[i]) return false;
             return true;
         }
-        private int FirstVisibleColumn()
+        private int FirstFocusableColumn()
         {
             for (int i = 0; i < shownColumns.Count; i++) if (shownColumns[i].OptionsColumn.AllowFocus) return i;
             return 0;
